@@ -16,9 +16,6 @@ public final class Parcel {
     }
 
     public void setDataPosition(int pos) {
-        if (pos < 0 || pos > values.size()) {
-            throw new IllegalArgumentException("position " + pos + " outside 0.." + values.size());
-        }
         position = pos;
     }
 

@@ -19,14 +19,6 @@ public interface YooProfiler {
             this.eventType = eventType;
         }
 
-        public String getSessionId() {
-            return sessionId;
-        }
-
-        public ProfileEventType getEventType() {
-            return eventType;
-        }
-
         @Override
         public String toString() {
             return "Result(sessionId=" + sessionId + ", eventType=" + eventType + ")";
