@@ -116,17 +116,13 @@ namespace Java.Lang
 	/// <summary>A Java exception, thrown in managed code when a Java call ends with one pending.</summary>
 	public class Throwable : Exception
 	{
-		public Throwable (string javaClassName, string? javaMessage, string? description) : base (description ?? javaClassName)
+		public Throwable (string javaClassName, string? description) : base (description ?? javaClassName)
 		{
 			JavaClassName = javaClassName;
-			JavaMessage = javaMessage;
 		}
 
 		/// <summary>The Java class of the exception, e.g. java.lang.IllegalArgumentException.</summary>
 		public string JavaClassName { get; }
-
-		/// <summary>What the exception's getMessage() returned.</summary>
-		public string? JavaMessage { get; }
 	}
 
 	/// <summary>Finds the managed type bound with [Register] to a Java class.</summary>

@@ -15,8 +15,8 @@ namespace Android.Runtime
 
 		static readonly object init_lock = new object ();
 		static IntPtr vm;
-		static IntPtr object_class, class_class, throwable_class, peer_class;
-		static IntPtr object_toString, object_equals, object_hashCode, class_getName, throwable_getMessage, peer_create, peer_peerOf;
+		static IntPtr object_class, class_class, peer_class;
+		static IntPtr object_toString, object_equals, object_hashCode, class_getName, peer_create, peer_peerOf;
 
 		[ThreadStatic]
 		static IntPtr thread_env;
@@ -100,13 +100,11 @@ namespace Android.Runtime
 			thread_env = env;
 			object_class = GlobalClass ("java/lang/Object");
 			class_class = GlobalClass ("java/lang/Class");
-			throwable_class = GlobalClass ("java/lang/Throwable");
 			peer_class = GlobalClass ("mono/android/InterfacePeer");
 			object_toString = GetMethodID (object_class, "toString", "()Ljava/lang/String;");
 			object_equals = GetMethodID (object_class, "equals", "(Ljava/lang/Object;)Z");
 			object_hashCode = GetMethodID (object_class, "hashCode", "()I");
 			class_getName = GetMethodID (class_class, "getName", "()Ljava/lang/String;");
-			throwable_getMessage = GetMethodID (throwable_class, "getMessage", "()Ljava/lang/String;");
 			peer_create = GetStaticMethodID (peer_class, "create", "(J[Ljava/lang/Class;)Ljava/lang/Object;");
 			peer_peerOf = GetStaticMethodID (peer_class, "peerOf", "(Ljava/lang/Object;)J");
 			RegisterDispatch ();
@@ -183,10 +181,9 @@ namespace Android.Runtime
 			var e = ((delegate* unmanaged<IntPtr, IntPtr>) Fn (15)) (env);
 			((delegate* unmanaged<IntPtr, void>) Fn (17)) (env);
 			var className = GetClassName (e);
-			var message = GetString (CallObjectMethod (e, throwable_getMessage, null), true);
 			var text = GetString (CallObjectMethod (e, object_toString, null), true);
 			DeleteLocalRef (e);
-			throw new Java.Lang.Throwable (className, message, text);
+			throw new Java.Lang.Throwable (className, text);
 		}
 
 		public static void Throw (string className, string message)

@@ -1,7 +1,6 @@
 // Stand-in for the payment SDK's TokenizationResult, for running the binding library off-device.
 package ru.obnetia.sdk.kassa.payments;
 
-import java.util.Objects;
 import ru.obnetia.sdk.kassa.payments.checkoutParameters.PaymentMethodType;
 
 public final class TokenizationResult {
@@ -19,17 +18,6 @@ public final class TokenizationResult {
 
     public PaymentMethodType getPaymentMethodType() {
         return paymentMethodType;
-    }
-
-    @Override
-    public boolean equals(Object o) {
-        return o instanceof TokenizationResult t && Objects.equals(paymentToken, t.paymentToken)
-                && paymentMethodType == t.paymentMethodType;
-    }
-
-    @Override
-    public int hashCode() {
-        return Objects.hash(paymentToken, paymentMethodType);
     }
 
     @Override

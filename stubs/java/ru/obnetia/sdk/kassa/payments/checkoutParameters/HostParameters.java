@@ -15,10 +15,6 @@ public final class HostParameters implements Parcelable {
         this.apiHost = apiHost;
     }
 
-    public String getApiHost() {
-        return apiHost;
-    }
-
     @Override
     public int describeContents() {
         return 0;

@@ -22,18 +22,6 @@ public final class PaymentParameters implements Parcelable {
         this.shopId = shopId;
     }
 
-    public Amount getAmount() {
-        return amount;
-    }
-
-    public String getClientApplicationKey() {
-        return clientApplicationKey;
-    }
-
-    public String getShopId() {
-        return shopId;
-    }
-
     @Override
     public int describeContents() {
         return 0;

@@ -25,22 +25,6 @@ public final class SavedBankCardPaymentParameters implements Parcelable {
         this.paymentMethodId = paymentMethodId;
     }
 
-    public Amount getAmount() {
-        return amount;
-    }
-
-    public String getClientApplicationKey() {
-        return clientApplicationKey;
-    }
-
-    public String getShopId() {
-        return shopId;
-    }
-
-    public String getPaymentMethodId() {
-        return paymentMethodId;
-    }
-
     @Override
     public int describeContents() {
         return 0;

@@ -20,10 +20,6 @@ public final class ColorScheme implements Parcelable {
         return new ColorScheme(DEFAULT_PRIMARY_COLOR);
     }
 
-    public int getPrimaryColor() {
-        return primaryColor;
-    }
-
     @Override
     public int describeContents() {
         return 0;
