@@ -51,19 +51,12 @@ namespace Java.Interop
 
 	public class JniPeerMembers
 	{
-		readonly string jni_peer_type_name;
 		readonly Lazy<JniType> jni_peer_type;
 
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
 		{
-			jni_peer_type_name = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
-			jni_peer_type = new Lazy<JniType> (() => {
-				var local = Jni.FindClass (jni_peer_type_name);
-				var global = Jni.NewGlobalRef (local);
-				Jni.DeleteLocalRef (local);
-				return new JniType (global);
-			});
+			jni_peer_type = new Lazy<JniType> (() => new JniType (Jni.GlobalClass (jniPeerTypeName)));
 			StaticFields = new JniStaticFields (this);
 			StaticMethods = new JniStaticMethods (this);
 			InstanceMethods = new JniInstanceMethods (this);

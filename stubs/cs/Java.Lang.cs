@@ -184,12 +184,7 @@ namespace Java.Lang
 			return interfaces.GetOrAdd (type, t => t.GetInterfaces ()
 				.Select (i => i.GetCustomAttribute<RegisterAttribute> (false))
 				.Where (r => r != null)
-				.Select (r => {
-					var local = Jni.FindClass (r!.Name);
-					var global = Jni.NewGlobalRef (local);
-					Jni.DeleteLocalRef (local);
-					return global;
-				})
+				.Select (r => Jni.GlobalClass (r!.Name))
 				.ToArray ());
 		}
 

@@ -164,7 +164,7 @@ namespace Android.Runtime
 
 		static IntPtr Fn (int index) => (*(IntPtr**) Env) [index];
 
-		static IntPtr GlobalClass (string name)
+		public static IntPtr GlobalClass (string name)
 		{
 			var local = FindClass (name);
 			var global = NewGlobalRef (local);
