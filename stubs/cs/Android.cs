@@ -104,6 +104,7 @@ namespace Android.OS
 			__args [0] = new JValue (source?.Handle ?? IntPtr.Zero);
 			var __ret = GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id, __args), JniHandleOwnership.TransferLocalRef);
 			GC.KeepAlive (source);
+			GC.KeepAlive (this);
 			return __ret;
 		}
 	}

@@ -131,20 +131,41 @@ namespace Java.Interop
 			{
 			}
 
+			// Each call keeps self alive until Java has returned: otherwise the collector may finalize
+			// the wrapper, and delete its global reference, once its handle has been read.
 			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-				=> new JniObjectReference (Jni.CallNonvirtualObjectMethod (self.PeerReference.Handle, members.Class, Method (encodedMember), parameters));
+			{
+				var r = new JniObjectReference (Jni.CallNonvirtualObjectMethod (self.PeerReference.Handle, members.Class, Method (encodedMember), parameters));
+				GC.KeepAlive (self);
+				return r;
+			}
 
 			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-				=> Jni.CallNonvirtualBooleanMethod (self.PeerReference.Handle, members.Class, Method (encodedMember), parameters);
+			{
+				var r = Jni.CallNonvirtualBooleanMethod (self.PeerReference.Handle, members.Class, Method (encodedMember), parameters);
+				GC.KeepAlive (self);
+				return r;
+			}
 
 			public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-				=> Jni.CallNonvirtualIntMethod (self.PeerReference.Handle, members.Class, Method (encodedMember), parameters);
+			{
+				var r = Jni.CallNonvirtualIntMethod (self.PeerReference.Handle, members.Class, Method (encodedMember), parameters);
+				GC.KeepAlive (self);
+				return r;
+			}
 
 			public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-				=> Jni.CallIntMethod (self.PeerReference.Handle, Method (encodedMember), parameters);
+			{
+				var r = Jni.CallIntMethod (self.PeerReference.Handle, Method (encodedMember), parameters);
+				GC.KeepAlive (self);
+				return r;
+			}
 
 			public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-				=> Jni.CallVoidMethod (self.PeerReference.Handle, Method (encodedMember), parameters);
+			{
+				Jni.CallVoidMethod (self.PeerReference.Handle, Method (encodedMember), parameters);
+				GC.KeepAlive (self);
+			}
 		}
 	}
 }

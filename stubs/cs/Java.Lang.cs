@@ -86,11 +86,28 @@ namespace Java.Lang
 			return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
 		}
 
-		public override string? ToString () => Jni.ToString (handle);
+		// These keep the wrappers alive until Java has returned, as the member tables do.
+		public override string? ToString ()
+		{
+			var s = Jni.ToString (handle);
+			GC.KeepAlive (this);
+			return s;
+		}
 
-		public override bool Equals (object? obj) => obj is Object other && Jni.Equals (handle, other.handle);
+		public override bool Equals (object? obj)
+		{
+			var r = obj is Object other && Jni.Equals (handle, other.handle);
+			GC.KeepAlive (this);
+			GC.KeepAlive (obj);
+			return r;
+		}
 
-		public override int GetHashCode () => Jni.HashCode (handle);
+		public override int GetHashCode ()
+		{
+			var r = Jni.HashCode (handle);
+			GC.KeepAlive (this);
+			return r;
+		}
 
 		public void Dispose ()
 		{

@@ -69,6 +69,7 @@ namespace Kotlin.Jvm.Functions
 			__args [0] = new JValue (p1?.Handle ?? IntPtr.Zero);
 			var __ret = GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id, __args), JniHandleOwnership.TransferLocalRef);
 			GC.KeepAlive (p1);
+			GC.KeepAlive (this);
 			return __ret;
 		}
 	}

@@ -458,6 +458,10 @@ namespace RU.Obnetia.Sdk.Yooprofiler {
 			// frame to unwind.
 			JNIEnv.DeleteLocalRef (native_uid);
 			JNIEnv.DeleteLocalRef (native_publicCardSynonym);
+			// Only raw handles went to Java, so this wrapper and the event type are kept alive
+			// until the call has returned; otherwise they could be finalized mid-call.
+			GC.KeepAlive (this);
+			GC.KeepAlive (eventType);
 			return __ret;
 		}
 
@@ -502,6 +506,9 @@ namespace RU.Obnetia.Sdk.Yooprofiler {
 			JNIEnv.CallVoidMethod (Handle, id_profile_Lru_obnetia_sdk_yooprofiler_ProfileEventType_Ljava_lang_String_Ljava_lang_String_Lkotlin_jvm_functions_Function1_, __args);
 			JNIEnv.DeleteLocalRef (native_uid);
 			JNIEnv.DeleteLocalRef (native_publicCardSynonym);
+			GC.KeepAlive (this);
+			GC.KeepAlive (eventType);
+			GC.KeepAlive (listener);
 		}
 
 		static Delegate? cb_profileWithSessionId_Ljava_lang_String_Lru_obnetia_sdk_yooprofiler_ProfileEventType_Ljava_lang_String_Ljava_lang_String_;
@@ -546,6 +553,8 @@ namespace RU.Obnetia.Sdk.Yooprofiler {
 			JNIEnv.DeleteLocalRef (native_sessionId);
 			JNIEnv.DeleteLocalRef (native_uid);
 			JNIEnv.DeleteLocalRef (native_publicCardSynonym);
+			GC.KeepAlive (this);
+			GC.KeepAlive (eventType);
 			return __ret;
 		}
 
