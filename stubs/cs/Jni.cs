@@ -181,7 +181,7 @@ namespace Android.Runtime
 			var e = ((delegate* unmanaged<IntPtr, IntPtr>) Fn (15)) (env);
 			((delegate* unmanaged<IntPtr, void>) Fn (17)) (env);
 			var className = GetClassName (e);
-			var text = GetString (CallObjectMethod (e, object_toString, null), true);
+			var text = ToString (e);
 			DeleteLocalRef (e);
 			throw new Java.Lang.Throwable (className, text);
 		}
