@@ -11,7 +11,7 @@ namespace RU.Obnetia.Sdk.Yooprofiler {
 		public const string BuildType = "release";
 		// Metadata.xml XPath field reference: path="/api/package[@name='ru.obnetia.sdk.yooprofiler']/class[@name='BuildConfig']/field[@name='DEBUG']"
 		[Register ("DEBUG")]
-		public const bool Debug = (bool) false;
+		public const bool Debug = false;
 		// Metadata.xml XPath field reference: path="/api/package[@name='ru.obnetia.sdk.yooprofiler']/class[@name='BuildConfig']/field[@name='LIBRARY_PACKAGE_NAME']"
 		[Register ("LIBRARY_PACKAGE_NAME")]
 		public const string LibraryPackageName = "ru.obnetia.sdk.yooprofiler";
