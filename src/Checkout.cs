@@ -41,7 +41,7 @@ public sealed class Checkout : global::Java.Lang.Object {
 
 	/// <summary>Код ошибки: адрес без схемы https</summary>
 	[global::Android.Runtime.Register ("ERROR_NOT_HTTPS_URL")]
-	public const int ErrorNotHttpsUrl = -2147483648;
+	public const int ErrorNotHttpsUrl = int.MinValue;
 
 	/// <summary>
 	/// Extra с кодом ошибки
