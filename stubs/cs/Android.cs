@@ -99,13 +99,11 @@ namespace Android.OS
 		public unsafe Java.Lang.Object? CreateFromParcel (Parcel? source)
 		{
 			// The interface's method id dispatches to the implementing class's method.
-			var id = JNIEnv.GetMethodID (_members.JniPeerType.PeerReference.Handle, "createFromParcel", "(Landroid/os/Parcel;)Ljava/lang/Object;");
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (source?.Handle ?? IntPtr.Zero);
-			var __ret = GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id, __args), JniHandleOwnership.TransferLocalRef);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (source);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("createFromParcel.(Landroid/os/Parcel;)Ljava/lang/Object;", this, __args);
 			GC.KeepAlive (source);
-			GC.KeepAlive (this);
-			return __ret;
+			return GetObject<Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 

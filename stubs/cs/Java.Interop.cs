@@ -154,6 +154,13 @@ namespace Java.Interop
 				return r;
 			}
 
+			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+			{
+				var r = new JniObjectReference (Jni.CallObjectMethod (self.PeerReference.Handle, Method (encodedMember), parameters));
+				GC.KeepAlive (self);
+				return r;
+			}
+
 			public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			{
 				var r = Jni.CallIntMethod (self.PeerReference.Handle, Method (encodedMember), parameters);

@@ -64,13 +64,11 @@ namespace Kotlin.Jvm.Functions
 
 		public unsafe Java.Lang.Object? Invoke (Java.Lang.Object? p1)
 		{
-			var id = JNIEnv.GetMethodID (_members.JniPeerType.PeerReference.Handle, "invoke", "(Ljava/lang/Object;)Ljava/lang/Object;");
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p1?.Handle ?? IntPtr.Zero);
-			var __ret = GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id, __args), JniHandleOwnership.TransferLocalRef);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p1);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("invoke.(Ljava/lang/Object;)Ljava/lang/Object;", this, __args);
 			GC.KeepAlive (p1);
-			GC.KeepAlive (this);
-			return __ret;
+			return GetObject<Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }
